@@ -21,18 +21,18 @@ public class PlayAdController : MonoBehaviour
 		// Only the first instance initializes; later copies (e.g. after reloading the scene)
 		// return early and keep the existing plugin object, though their GameObjects are not
 		// destroyed.
-		if (!((UnityEngine.Object)s_Controller == (UnityEngine.Object)null))
+		if (s_Controller != null)
 			return;
         Debug.LogError("INTERSTITIAL::Awake");
 		s_Controller = this;
 		jo = new AndroidJavaObject("com.example.googleplayplugin.playads", new object[] { "YOUR_AD_UNIT_ID" });
 		// Keeps this object alive across scene loads so GetInstance stays valid.
-		UnityEngine.Object.DontDestroyOnLoad((UnityEngine.Object)((Component)((Component)this).transform).gameObject);
+		DontDestroyOnLoad(transform.gameObject);
 	}
 
 	public virtual void ShowInterstitial()
 	{
-        Debug.LogError((object)Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("INTERSTITIAL::Show [", jo), "]"));
+        Debug.LogError(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("INTERSTITIAL::Show [", jo), "]"));
         // Shows only when the plugin reports an ad ready; calling before Awake leaves jo null and
         // throws.
         if (jo.Call<bool>("isInterstitialLoaded", new object[0]))
